@@ -46,7 +46,7 @@ namespace UiProfileHost
         /// <summary>Creates the callout class of that name from the UiProfile assembly, or returns null when there is none.</summary>
         public static object Load(string name)
         {
-            Type type = Assembly.Load("UiProfile").GetType("UiProfile." + name);
+            Type type = Array.Find(Assembly.Load("UiProfile").GetExportedTypes(), t => t.FullName == "UiProfile." + name);
             return type == null ? null : Activator.CreateInstance(type);
         }
 

@@ -100,7 +100,7 @@ namespace UiProfile.Tests
             Console.SetOut(output);
             try
             {
-                Program.Main(new[] { "nosuch", "eosyshlpcrhlp" });
+                Program.Main(new[] { "nosuch", "eosyshlpcrhlp[]", "eosyshlpcrhlp" });
             }
             finally
             {
@@ -108,6 +108,7 @@ namespace UiProfile.Tests
             }
             string[] lines = output.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
             Assert.Equal("nosuch: no such callout", lines[0]);
+            Assert.Equal("eosyshlpcrhlp[]: no such callout", lines[1]);
             Assert.Contains("eosyshlpcrhlp: PerformTask -> True, target URL \"\"", lines);
             Assert.Equal("message HOST0001: Reported by eosyshlpcrhlp (ep_ui_prf : eosyshlpcrhlp, severity 5)", lines[lines.Length - 1]);
         }
