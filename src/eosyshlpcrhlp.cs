@@ -52,10 +52,9 @@ namespace UiProfile
         /// <returns>string</returns>
         public String GetDataItem(string sLinkID, string sDataItemName, long nInstance)
         {
-            string sValue = "";
             try
             {
-                return sValue;
+                return "";
 
             }
             catch (Exception ex)
